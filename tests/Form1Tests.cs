@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -17,9 +16,9 @@ namespace HandySites.Tests
         readonly Form1 form = new Form1();
         readonly string record = Path.GetTempFileName();
 
-        public Form1Tests()
+        static Form1Tests()
         {
-            // The browser stand-ins of stubs/ come first on PATH and write what they receive to record.
+            // The browser stand-ins of stubs/ come first on PATH.
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(dir, "stubs")))
             {
@@ -27,6 +26,11 @@ namespace HandySites.Tests
             }
             string path = Environment.GetEnvironmentVariable("PATH");
             Environment.SetEnvironmentVariable("PATH", Path.Combine(dir, "stubs") + Path.PathSeparator + path);
+        }
+
+        public Form1Tests()
+        {
+            // The stand-ins write what they receive to record.
             Environment.SetEnvironmentVariable("BROWSER_LOG", record);
             form.Show();
         }
