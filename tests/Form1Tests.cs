@@ -73,10 +73,11 @@ namespace HandySites.Tests
         public void StartShowsNineTabsWithTheirSites()
         {
             var tabs = Get<TabControl>("tabControl");
+            var pages = tabs.TabPages.Cast<TabPage>().ToList();
             Assert.Equal(new[] { "Office", "Social", "Job", "Music", "Video", "Photo", "Games", "Shop", "Apps" },
-                tabs.TabPages.Cast<TabPage>().Select(page => page.Text));
-            Assert.All(tabs.TabPages.Cast<TabPage>(), page => Assert.True(page.ImageIndex < tabs.ImageList.Images.Count));
-            var views = tabs.TabPages.Cast<TabPage>().Select(page => page.Controls.OfType<ListView>().Single()).ToList();
+                pages.Select(page => page.Text));
+            Assert.All(pages, page => Assert.True(page.ImageIndex < tabs.ImageList.Images.Count));
+            var views = pages.Select(page => page.Controls.OfType<ListView>().Single()).ToList();
             Assert.Equal(107, views.Sum(view => view.Items.Count));
             foreach (var view in views)
             {
