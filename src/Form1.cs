@@ -38,7 +38,7 @@ namespace HandySites
                             Process.Start(browser, url);
                         }
                     }
-                    catch (Exception e1)
+                    catch (Exception)
                     {
                         // If the chosen browser cannot be started, that browser's download page
                         // opens in the default handler instead of the site.
