@@ -275,7 +275,7 @@ namespace HandySites
             this.softwareView.TabIndex = 1;
             this.softwareView.UseCompatibleStateImageBehavior = false;
             this.softwareView.Click += new System.EventHandler(this.softwareView_Click);
-            this.softwareView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.softwareView_Enter);
+            this.softwareView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.softwareView_KeyDown);
             // 
             // softwareImages
             // 
@@ -365,7 +365,7 @@ namespace HandySites
             this.gameView.TabIndex = 1;
             this.gameView.UseCompatibleStateImageBehavior = false;
             this.gameView.Click += new System.EventHandler(this.gameView_Click);
-            this.gameView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gameView_Enter);
+            this.gameView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gameView_KeyDown);
             // 
             // gameImages
             // 
@@ -438,7 +438,7 @@ namespace HandySites
             this.photoView.TabIndex = 1;
             this.photoView.UseCompatibleStateImageBehavior = false;
             this.photoView.Click += new System.EventHandler(this.photoView_Click);
-            this.photoView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.photoView_Enter);
+            this.photoView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.photoView_KeyDown);
             // 
             // photoImages
             // 
@@ -511,7 +511,7 @@ namespace HandySites
             this.videoView.TabIndex = 1;
             this.videoView.UseCompatibleStateImageBehavior = false;
             this.videoView.Click += new System.EventHandler(this.videoView_Click);
-            this.videoView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.videoView_Enter);
+            this.videoView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.videoView_KeyDown);
             // 
             // videoImages
             // 
@@ -589,7 +589,7 @@ namespace HandySites
             this.officeView.TabIndex = 0;
             this.officeView.UseCompatibleStateImageBehavior = false;
             this.officeView.Click += new System.EventHandler(this.officeView_Click);
-            this.officeView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.officeView_Enter);
+            this.officeView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.officeView_KeyDown);
             // 
             // tabControl
             // 
@@ -671,7 +671,7 @@ namespace HandySites
             this.socialView.TabIndex = 1;
             this.socialView.UseCompatibleStateImageBehavior = false;
             this.socialView.Click += new System.EventHandler(this.socialView_Click);
-            this.socialView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.socialView_Enter);
+            this.socialView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.socialView_KeyDown);
             // 
             // socialImages
             // 
@@ -732,7 +732,7 @@ namespace HandySites
             this.jobView.TabIndex = 3;
             this.jobView.UseCompatibleStateImageBehavior = false;
             this.jobView.Click += new System.EventHandler(this.jobView_Click);
-            this.jobView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.jobView_Enter);
+            this.jobView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.jobView_KeyDown);
             // 
             // jobImages
             // 
@@ -795,7 +795,7 @@ namespace HandySites
             this.musicView.TabIndex = 1;
             this.musicView.UseCompatibleStateImageBehavior = false;
             this.musicView.Click += new System.EventHandler(this.musicView_Click);
-            this.musicView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.musicView_Enter);
+            this.musicView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.musicView_KeyDown);
             // 
             // musicImages
             // 
@@ -852,7 +852,7 @@ namespace HandySites
             this.shopView.TabIndex = 2;
             this.shopView.UseCompatibleStateImageBehavior = false;
             this.shopView.Click += new System.EventHandler(this.shoppingView_Click);
-            this.shopView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.shoppingView_Enter);
+            this.shopView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.shoppingView_KeyDown);
             // 
             // shoppingImages
             // 

@@ -74,7 +74,7 @@ namespace HandySites
         /// <summary>
         /// This handles KeyDown; Enter reuses the click path so both inputs behave the same.
         /// </summary>
-        private void officeView_Enter(object sender, KeyEventArgs e)
+        private void officeView_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
@@ -86,7 +86,7 @@ namespace HandySites
         {
             openWeb(this.officeView);
         }
-        private void socialView_Enter(object sender, KeyEventArgs e)
+        private void socialView_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
@@ -99,7 +99,7 @@ namespace HandySites
             openWeb(this.socialView);
         }
 
-        private void musicView_Enter(object sender, KeyEventArgs e)
+        private void musicView_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
@@ -112,7 +112,7 @@ namespace HandySites
             openWeb(this.musicView);
         }
 
-        private void videoView_Enter(object sender, KeyEventArgs e)
+        private void videoView_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
@@ -125,7 +125,7 @@ namespace HandySites
             openWeb(this.videoView);
         }
 
-        private void photoView_Enter(object sender, KeyEventArgs e)
+        private void photoView_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
@@ -138,7 +138,7 @@ namespace HandySites
             openWeb(this.photoView);
         }
 
-        private void gameView_Enter(object sender, KeyEventArgs e)
+        private void gameView_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
@@ -151,7 +151,7 @@ namespace HandySites
             openWeb(this.gameView);
         }
 
-        private void softwareView_Enter(object sender, KeyEventArgs e)
+        private void softwareView_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
@@ -163,7 +163,7 @@ namespace HandySites
         {
             openWeb(this.softwareView);
         }
-        private void shoppingView_Enter(object sender, KeyEventArgs e)
+        private void shoppingView_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
@@ -176,7 +176,7 @@ namespace HandySites
             openWeb(this.shopView);
         }
 
-        private void jobView_Enter(object sender, KeyEventArgs e)
+        private void jobView_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
